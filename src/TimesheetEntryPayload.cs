@@ -1,0 +1,9 @@
+namespace VALNEVIK.ARLive.BusinessOperations
+{
+    /// <summary>
+    /// Empty, because a hours-paid update needs only the id and hours.
+    /// </summary>
+    public class TimesheetEntryPayload
+    {
+    }
+}
