@@ -23,7 +23,7 @@ namespace VALNEVIK.ARLive.BusinessOperations
 
         public override string ToString()
         {
-            return string.Format("{0}, ID: {1}, Amount: {2}, Amount13Period: {3}", GetType().Name, Ids.ToString(), Amount, Amount13Period);
+            return string.Format("{0}, ID: {1}, Amount: {2}, Amount13Period: {3}", GetType().Name, string.Join(", ", Ids), Amount, Amount13Period);
         }
     }
 }

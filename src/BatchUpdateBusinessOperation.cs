@@ -17,8 +17,7 @@ namespace VALNEVIK.ARLive.BusinessOperations
 
         public override string ToString()
         {
-            // Formats the array's type name rather than its ids.
-            return string.Format("{0}, Ids: {1}", GetType().Name, Ids);
+            return string.Format("{0}, Ids: {1}", GetType().Name, string.Join(", ", Ids));
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace VALNEVIK.ARLive.BusinessOperations
+namespace VALNEVIK.ARLive.BusinessOperations.Paydirect
 {
     /// <summary>
     /// JSON field names are fixed by the JsonProperty attributes, so renaming a C# property leaves
