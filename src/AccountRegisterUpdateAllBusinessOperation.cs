@@ -13,11 +13,13 @@ namespace VALNEVIK.ARLive.BusinessOperations
             : base(register.Id)
         {
             AccountRegister = register;
+            Payload.Year = register.Year;
+            Payload.Month = register.Month;
         }
 
         public IAccountRegister AccountRegister { get; private set; }
         /// <summary>
-        /// Year and Month come from the payload, not from the register held here.
+        /// Year and Month come from the payload, filled from the register's period.
         /// </summary>
         public int Year { get { return Payload.Year; } }
         public int Month { get { return Payload.Month; } }

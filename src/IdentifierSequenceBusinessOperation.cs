@@ -45,7 +45,7 @@ namespace VALNEVIK.ARLive.BusinessOperations
         /// <returns>A string representation</returns>
         public override string ToString()
         {
-            return $"{GetType().Name}, SequenceNumberId: {IdentifierSequence.SequenceNumber.Id}, EventType: {IdentifierSequence.SequenceType}, FormatSpecifier: {IdentifierSequence.FormatSpecifier}, MaxValue: {IdentifierSequence.MaxValue}, Prefix: {IdentifierSequence.Prefix}, Type: {IdentifierSequenceType.ValueType}";
+            return $"{GetType().Name}, SequenceNumberId: {IdentifierSequence.SequenceNumber.Id}, EventType: {EventType}, FormatSpecifier: {IdentifierSequence.FormatSpecifier}, MaxValue: {IdentifierSequence.MaxValue}, Prefix: {IdentifierSequence.Prefix}, Type: {IdentifierSequenceType.ValueType}";
         }
     }
 }

@@ -104,6 +104,8 @@ namespace VALNEVIK.Huxley.API.Entities
     public interface IAccountRegister
     {
         int Id { get; }
+        int Year { get; }
+        int Month { get; }
     }
 
     public interface IBusinessEventBase

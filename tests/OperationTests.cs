@@ -43,6 +43,8 @@ namespace VALNEVIK.ARLive.BusinessOperations.Tests
             Assert.Equal("EmployeePaymentEventLiabilityUpdateBusinessOperation, Id: 9", liability.ToString());
             Assert.Equal(5, new SuperannuationCategoryCalculationBasisUpdateBusinessOperation(1, 5).CalculationBasis);
             Assert.Equal("UpdateAccountParentIdBusinessOperation, Id: 2, ParentId: ", new UpdateAccountParentIdBusinessOperation(2, null).ToString());
+            var all = new AccountRegisterUpdateAllBusinessOperation(new TestAccountRegister { Id = 8, Year = 2024, Month = 5 });
+            Assert.Equal("AccountRegisterUpdateAllBusinessOperation, AccountId: 8, Year: 2024, Month: 5 ", all.ToString());
         }
 
         [Fact]

@@ -51,6 +51,13 @@ namespace VALNEVIK.ARLive.BusinessOperations.Tests
         public IdentifierSequenceEventType SequenceType { get; set; }
     }
 
+    public class TestAccountRegister : IAccountRegister
+    {
+        public int Id { get; set; }
+        public int Year { get; set; }
+        public int Month { get; set; }
+    }
+
     public class TestLinkedDocument : ILinkedDocument
     {
         public Guid DocumentId { get; set; }
