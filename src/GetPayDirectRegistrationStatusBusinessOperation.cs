@@ -26,16 +26,16 @@ namespace VALNEVIK.ARLive.BusinessOperations
         public int? CurrentRegStatus { get; private set; }
 
         /// <summary>
-        /// The cfid argument becomes CdfId; both it and currentRegStatus may be null, and nothing
-        /// here validates the URL, serial number or token settings.
+        /// Both cdfId and currentRegStatus may be null, and nothing here validates the URL, serial
+        /// number or token settings.
         /// </summary>
-        public GetPayDirectRegistrationStatusBusinessOperation(string payDirectApiUrl, Guid? cfid, string serialNumber, int? currentRegStatus, IIdamConfigurationSettings tokenAccessConfiguration, string resourceId)
+        public GetPayDirectRegistrationStatusBusinessOperation(string payDirectApiUrl, Guid? cdfId, string serialNumber, int? currentRegStatus, IIdamConfigurationSettings tokenAccessConfiguration, string resourceId)
         {
             TokenAccessConfiguration = tokenAccessConfiguration;
             ResourceId = resourceId;
             SerialNumber = serialNumber;
             PayDirectApiUrl = payDirectApiUrl;
-            CdfId = cfid;
+            CdfId = cdfId;
             CurrentRegStatus = currentRegStatus;
         }  
     }
