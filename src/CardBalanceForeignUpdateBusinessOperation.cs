@@ -68,8 +68,6 @@ namespace VALNEVIK.ARLive.BusinessOperations
         {
             get
             {
-                // The Key property builds a new Tuple on each call. Tuple compares by value, so
-                // equal ids give equal keys.
                 return _cardId;
             }
         }
@@ -81,7 +79,8 @@ namespace VALNEVIK.ARLive.BusinessOperations
         public int ForeignCurrencyId => _foreignCurrencyId;
 
         /// <summary>
-        /// The unique Identifier for the CardBalance (CardBalance has a compound key)
+        /// The unique Identifier for the CardBalance (CardBalance has a compound key). A new Tuple
+        /// is built on each read; Tuple compares by value, so equal ids give equal keys.
         /// </summary>
         public Tuple<int, int> Key => new Tuple<int, int>(_cardId, ForeignCurrencyId);
 

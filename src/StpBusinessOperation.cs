@@ -32,8 +32,7 @@ namespace VALNEVIK.ARLive.BusinessOperations
 
         /// <summary>
         /// Protected, so only subclasses can build one. The dictionaries and sequences are stored
-        /// by reference. TaxTables is the last argument but is assigned last in the body; the order
-        /// does not matter.
+        /// by reference.
         /// </summary>
         protected StpBusinessOperation(IDictionary<int, IEmployeePayrollDetailProjection> employeePayrollDetails,
             IPaymentSummaryCompanyDetailsProjection companyDetails,
